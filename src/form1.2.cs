@@ -42,7 +42,11 @@ namespace MiviRex
             e.Graphics.TranslateTransform(x1, y1);
             e.Graphics.RotateTransform(Angle);
             // The -400, -400 offset puts pixel (400, 400) of the image at the centre point.
-            e.Graphics.DrawImage(My.Resources.Resources.reticle2, -400, -400);
+            // The resource hands out a new bitmap each time, so it is disposed once drawn.
+            using (System.Drawing.Bitmap reticle = My.Resources.Resources.reticle2)
+            {
+                e.Graphics.DrawImage(reticle, -400, -400);
+            }
         }
 
         private void Form1_Load(object sender, EventArgs e)
