@@ -4,6 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 namespace MiviRex
 {
+    /// <summary>
+    /// The form's BackColor, TransparencyKey and the text box backgrounds are all DarkRed, so
+    /// those areas are see-through and only the red text and the crosshair show.
+    /// </summary>
     [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
@@ -457,10 +461,6 @@ namespace MiviRex
             }
         }
 
-        /// <summary>
-        /// The form's BackColor, TransparencyKey and the text box backgrounds are all DarkRed, so
-        /// those areas are see-through and only the red text and the crosshair show.
-        /// </summary>
         internal virtual CheckBox IncChk
         {
             [System.Diagnostics.DebuggerNonUserCode()]
