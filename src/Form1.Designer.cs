@@ -112,7 +112,7 @@ namespace MiviRex
             NumericUpDown2.ForeColor = Color.Red;
             NumericUpDown2.Location = new Point(23, 76);
             NumericUpDown2.Maximum = new decimal(new int[] { 400, 0, 0, 0 });
-            NumericUpDown2.Minimum = new decimal(new int[] { 400, 0, 0, (int)-2147483648L });
+            NumericUpDown2.Minimum = new decimal(new int[] { 400, 0, 0, -2147483648 });
             NumericUpDown2.Name = "NumericUpDown2";
             NumericUpDown2.Size = new Size(42, 16);
             NumericUpDown2.TabIndex = 4;
@@ -142,7 +142,7 @@ namespace MiviRex
             NumericUpDown3.ForeColor = Color.Red;
             NumericUpDown3.Location = new Point(23, 57);
             NumericUpDown3.Maximum = new decimal(new int[] { 400, 0, 0, 0 });
-            NumericUpDown3.Minimum = new decimal(new int[] { 400, 0, 0, (int)-2147483648L });
+            NumericUpDown3.Minimum = new decimal(new int[] { 400, 0, 0, -2147483648 });
             NumericUpDown3.Name = "NumericUpDown3";
             NumericUpDown3.Size = new Size(42, 16);
             NumericUpDown3.TabIndex = 7;
